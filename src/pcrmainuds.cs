@@ -1281,7 +1281,8 @@ namespace reppartcons_
     public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
     {
       // The incoming exception is named ex, so the catch variable is ex1 to avoid a name clash.
-      // The same naming is used in every _ErrHdlr hook.
+      // The same naming is used in every _ErrHdlr hook that names its exception ex; the ones that
+      // name it exx keep ex for the catch.
       sTargetURL = "";
       try
       {
