@@ -10,9 +10,10 @@ namespace reppartcons_.tests
   using Ramco.VW.RT.Web.Core;
   using Ramco.VW.RT.State;
   using Xunit;
-  // One test a job, each calling pcrmainuds as the screen runtime does. All tests stay in this
-  // class, so that they run one after another and HttpContext.Current is set by one test at a time.
-  public class JobTests
+  // One test for each group of hooks, each calling pcrmainuds as the screen runtime does. All tests
+  // stay in this class, so that they run one after another and HttpContext.Current is set by one
+  // test at a time.
+  public class CalloutTests
   {
     pcrmainuds ui = new pcrmainuds();
     Dictionary<string, object> d = new Dictionary<string, object>();
